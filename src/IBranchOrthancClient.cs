@@ -9,7 +9,7 @@ namespace Melteria.Pacs;
 /// <summary>
 /// ABP-independent Refit client for Branch (Instance) Orthanc operations.
 /// </summary>
-public interface IBranchOrthancClient
+public interface IBranchOrthancApiClient
 {
     /// <summary>
     /// The underlying HttpClient that Refit wraps, exposed so callers can read settings such as the

@@ -10,7 +10,7 @@ namespace Melteria.Pacs;
 /// Refit client for the central Orthanc endpoints. Stream results belong to the caller, who must
 /// dispose of them.
 /// </summary>
-public interface IOrthancClient
+public interface IOrthancApiClient
 {
     HttpClient Client { get; }
 

@@ -1,5 +1,3 @@
-using Melteria.Shared.Application;
-using Melteria.Shared.AttachmentLabels;
 using Melteria.Shared.Domain;
 using Volo.Abp.Application.Dtos;
 

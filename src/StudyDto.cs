@@ -1,4 +1,3 @@
-using Melteria.UserManagement.Users;
 using Volo.Abp.Application.Dtos;
 
 namespace Melteria.Pacs

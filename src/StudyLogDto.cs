@@ -1,4 +1,3 @@
-using Melteria.Pacs.Modality;
 using System;
 
 namespace Melteria.Pacs

@@ -3,7 +3,7 @@ namespace Melteria.Pacs.Ai;
 /// <summary>
 /// A study waiting for AI review. RetryCount tells how many attempts have already been made.
 /// </summary>
-public class PendingAiStudyDto
+public partial class PendingAiStudyDto
 {
     public Guid Id { get; set; }
     public string Accession { get; set; }
@@ -12,7 +12,7 @@ public class PendingAiStudyDto
     public int RetryCount { get; set; }
 }
 
-public class ClaimAiStudyDto
+public partial class ClaimAiStudyDto
 {
     public Guid Id { get; set; }
 }
@@ -20,7 +20,7 @@ public class ClaimAiStudyDto
 /// <summary>
 /// The verdict the AI worker posts back for the study with this Id.
 /// </summary>
-public class PostAiResultDto
+public partial class PostAiResultDto
 {
     public Guid Id { get; set; }
 

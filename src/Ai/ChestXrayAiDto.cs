@@ -25,7 +25,7 @@ public class ChestXrayAiOptions
     }
 }
 
-public class PendingAiStudyDto
+public partial class PendingAiStudyDto
 {
     public Guid StudyUid { get; set; }
     public Guid? TenantId { get; set; }
@@ -35,7 +35,7 @@ public class PendingAiStudyDto
     public long QueuedAt { get; set; }
 }
 
-public class ClaimAiStudyDto
+public partial class ClaimAiStudyDto
 {
     public Guid StudyUid { get; set; }
 }
@@ -48,7 +48,7 @@ public class ClaimAiStudyResultDto
     public bool Claimed { get; set; }
 }
 
-public class PostAiResultDto
+public partial class PostAiResultDto
 {
     public Guid StudyUid { get; set; }
     public string? Status { get; set; }

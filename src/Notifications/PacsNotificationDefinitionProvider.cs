@@ -8,6 +8,36 @@ namespace Melteria.Pacs.Notifications;
 public class PacsNotificationDefinitionProvider : INotificationDefinitionProvider, ITransientDependency
 {
     /// <summary>
+    /// Defines every PACS notification, each offering the study placeholders to its templates.
+    /// </summary>
+    public void Define(INotificationDefinitionContext context)
+    {
+        string[] names =
+        [
+            PacsNotifications.StudyStable,
+            PacsNotifications.StudyReported,
+            PacsNotifications.StudyVerified,
+            PacsNotifications.StudyArrival,
+            PacsNotifications.StudySuspended,
+            PacsNotifications.StudyUnSuspended,
+            PacsNotifications.StudyAssigned,
+            PacsNotifications.AiReportInvalid,
+            PacsNotifications.AiFindingsDiscrepancy,
+            PacsNotifications.MultiRegionDetected,
+            PacsNotifications.StudyRetrieved,
+            PacsNotifications.StudyRetrievalFailed,
+            PacsNotifications.StudyConsultRequested
+        ];
+
+        foreach (var name in names)
+        {
+            var definition = new NotificationDefinition(name, L("Notification:" + name));
+            AddStudyPlaceholders(definition);
+            context.Add(definition);
+        }
+    }
+
+    /// <summary>
     /// The keys follow a "Placeholder:Name" pattern and the values are the descriptions shown for
     /// each template field. Changing a key means changing every template that uses it.
     /// </summary>

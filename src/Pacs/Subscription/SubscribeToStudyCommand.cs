@@ -1,6 +1,4 @@
-using Melteria.Pacs.Dtos;
 using Melteria.Shared.Domain.Shared;
-using Melteria.Shared.Helpers;
 using System.Security.Claims;
 using Volo.Abp.Application.Services;
 

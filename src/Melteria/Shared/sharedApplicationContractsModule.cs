@@ -1,0 +1,10 @@
+using Volo.Abp.Modularity;
+
+namespace Melteria.Shared;
+
+/// <summary>
+/// Contracts of the shared module, which the PACS contracts build on.
+/// </summary>
+public class sharedApplicationContractsModule : AbpModule
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Melteria.UserManagement;
+
+public class UserManagementApplicationContractsModule : AbpModule
+{
+}

@@ -1,0 +1,6 @@
+namespace Melteria.Pacs.Reporting.WopiCore.Models;
+
+/// <summary>
+/// Represents a child file within a Wopi host container structure.
+/// </summary>
+public class ChildFile : AbstractChildBase{}
