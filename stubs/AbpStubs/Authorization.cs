@@ -14,12 +14,7 @@ namespace Volo.Abp.Authorization
 
 namespace Volo.Abp.Authorization.Permissions
 {
-    public interface IPermissionDefinitionProvider
-    {
-        void Define(IPermissionDefinitionContext context);
-    }
-
-    public abstract class PermissionDefinitionProvider : IPermissionDefinitionProvider, ITransientDependency
+    public abstract class PermissionDefinitionProvider : ITransientDependency
     {
         public abstract void Define(IPermissionDefinitionContext context);
     }
