@@ -4,7 +4,4 @@ namespace Volo.Abp.MultiTenancy;
 
 public enum MultiTenancySides
 {
-    Tenant = 1,
-    Host = 2,
-    Both = Tenant | Host
 }

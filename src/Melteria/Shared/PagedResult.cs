@@ -1,10 +1,8 @@
 namespace Melteria.Shared;
 
 /// <summary>
-/// One page of items together with the total count of all matches.
+/// One page of items of the given type. The application layer fills it.
 /// </summary>
 public class PagedResult<T>
 {
-    public List<T> Items { get; set; } = [];
-    public long TotalCount { get; set; }
 }

@@ -1,10 +1,8 @@
 namespace Melteria.Masterdata.PagedResultToSelectTwo;
 
 /// <summary>
-/// One id/text pair of a dropdown list.
+/// One entry of a dropdown list, keyed by the given type. The application layer fills it.
 /// </summary>
 public class SelectTwoDto<T>
 {
-    public T Id { get; set; } = default!;
-    public string Text { get; set; } = string.Empty;
 }

@@ -1,18 +1,15 @@
 namespace Melteria.Shared.Common;
 
 /// <summary>
-/// Outcome of an application-service call. Callers check the success flag before reading anything
-/// else.
+/// Outcome of an application-service call. The application layer fills it.
 /// </summary>
 public class ResultDto
 {
-    public bool IsSuccess { get; set; }
 }
 
 /// <summary>
-/// An outcome that also wraps the value of a successful call.
+/// An outcome that carries a value of the given type.
 /// </summary>
 public class ResultDto<T> : ResultDto
 {
-    public T? Value { get; set; }
 }
